@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace UiPath.Cognitive.Activities.Text.Analysis
+{
+    public class IbmWatsonTextAnalysis : Activity
+    {
+    }
+}

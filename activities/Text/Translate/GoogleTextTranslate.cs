@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace UiPath.Cognitive.Activities.Text.Translate
+{
+    public class GoogleTextTranslate : Activity
+    {
+    }
+}
