@@ -93,11 +93,11 @@ namespace UiPath.Cognitive.Activities.Design
             builder.AddCustomAttributes(typeof(StanfordCoreNlpTextAnalysis), attr);
 
             //backward compatibility for "IBM Watson Text Analysis activity"
-            var browasableAttr = new System.ComponentModel.BrowsableAttribute(false);
+            var browsableAttr = new System.ComponentModel.BrowsableAttribute(false);
             // Hiding the legacy activity only removes it from browsing. It keeps its category,
             // name, description and designer, so existing workflows that use it still load and
             // display normally.
-            builder.AddCustomAttributes(typeof(IbmWatsonTextAnalysis), browasableAttr);
+            builder.AddCustomAttributes(typeof(IbmWatsonTextAnalysis), browsableAttr);
             // add "DisplayName" in all the existing activities
             AddToAll(builder, typeof(GoogleTextAnalysis).Assembly, "DisplayName", new System.ComponentModel.DisplayNameAttribute(UiPath_Cognitive_Activities_Design.DisplayName));
 
