@@ -115,9 +115,9 @@ namespace UiPath.Cognitive.Activities.Design
             // Only public types deriving from Activity in the assembly of GoogleTextAnalysis are
             // matched. Activities defined in other assemblies never get this display name
             // description.
-            foreach (var activityTypes in from a in asmb.GetExportedTypes() where typeof(System.Activities.Activity).IsAssignableFrom(a) select a)
+            foreach (var activityType in from a in asmb.GetExportedTypes() where typeof(System.Activities.Activity).IsAssignableFrom(a) select a)
             {
-                builder.AddCustomAttributes(activityTypes, propName, attr);
+                builder.AddCustomAttributes(activityType, propName, attr);
             }
         }
     }
